@@ -30,7 +30,6 @@ public class score : MonoBehaviour
     /// Currently the score is just AupendScore, which Start sets to 8000.
     /// </summary>
     int CalcScore(){
-        int score = AupendScore;
-        return score;
+        return AupendScore;
     }
 }
